@@ -8,6 +8,7 @@ using System.ServiceModel.Configuration;
 using System.ServiceModel.Description;
 using Sales.CustomerService;
 using Sales.InsuranceService;
+using Sales.SupplierService;
 using Sales.WarehouseService;
 
 namespace Stubs {
@@ -29,6 +30,7 @@ namespace Stubs {
                 Open(new WarehouseStub(), typeof(IWarehouseService)),
                 Open(new CustomerStub(), typeof(ICustomerService)),
                 Open(new InsuranceStub(), typeof(InsuranceDepartment)),
+                Open(new SupplierStub(), typeof(ISupplierService)),
             };
         }
 
